@@ -184,4 +184,157 @@ public partial class Board : MonoBehaviour {
     /// creates MonoBehaviours itself through AddComponent.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    static Board() {
+        Il2CppClassPointerStore<Board>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Board>.NativeClassPtr);
+        nint classPtr = Il2CppClassPointerStore<Board>.NativeClassPtr;
+        NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(classPtr, "Instance");
+        NativeFieldInfoPtr_plantArray = IL2CPP.GetIl2CppField(classPtr, "plantArray");
+        NativeFieldInfoPtr_bulletArray = IL2CPP.GetIl2CppField(classPtr, "bulletArray");
+        NativeFieldInfoPtr_zombieArray = IL2CPP.GetIl2CppField(classPtr, "zombieArray");
+        NativeFieldInfoPtr_griditemArray = IL2CPP.GetIl2CppField(classPtr, "griditemArray");
+        NativeFieldInfoPtr_mowerArray = IL2CPP.GetIl2CppField(classPtr, "mowerArray");
+        NativeFieldInfoPtr_fireLineArray = IL2CPP.GetIl2CppField(classPtr, "fireLineArray");
+        NativeFieldInfoPtr_fog = IL2CPP.GetIl2CppField(classPtr, "fog");
+        NativeFieldInfoPtr_iceRoadX = IL2CPP.GetIl2CppField(classPtr, "iceRoadX");
+        NativeFieldInfoPtr_iceRoadFadeTime = IL2CPP.GetIl2CppField(classPtr, "iceRoadFadeTime");
+        NativeFieldInfoPtr_roadType = IL2CPP.GetIl2CppField(classPtr, "roadType");
+        NativeFieldInfoPtr_boxType = IL2CPP.GetIl2CppField(classPtr, "boxType");
+        NativeFieldInfoPtr_boxInfos = IL2CPP.GetIl2CppField(classPtr, "boxInfos");
+        NativeFieldInfoPtr_seedPool = IL2CPP.GetIl2CppField(classPtr, "seedPool");
+        NativeFieldInfoPtr_plantMaxVisionX = IL2CPP.GetIl2CppField(classPtr, "plantMaxVisionX");
+        NativeFieldInfoPtr_boardMaxY = IL2CPP.GetIl2CppField(classPtr, "boardMaxY");
+        NativeFieldInfoPtr_boardMinY = IL2CPP.GetIl2CppField(classPtr, "boardMinY");
+        NativeFieldInfoPtr_boardMaxX = IL2CPP.GetIl2CppField(classPtr, "boardMaxX");
+        NativeFieldInfoPtr_boardMinX = IL2CPP.GetIl2CppField(classPtr, "boardMinX");
+        NativeFieldInfoPtr_zombieMaxX = IL2CPP.GetIl2CppField(classPtr, "zombieMaxX");
+        NativeFieldInfoPtr_zombieMinX = IL2CPP.GetIl2CppField(classPtr, "zombieMinX");
+        NativeFieldInfoPtr_theSun = IL2CPP.GetIl2CppField(classPtr, "theSun");
+        NativeFieldInfoPtr_theCurrentNumOfZombieUncontroled = IL2CPP.GetIl2CppField(classPtr, "theCurrentNumOfZombieUncontroled");
+        NativeFieldInfoPtr_theTotalNumOfZombie = IL2CPP.GetIl2CppField(classPtr, "theTotalNumOfZombie");
+        NativeFieldInfoPtr_theTotalNumOfCoin = IL2CPP.GetIl2CppField(classPtr, "theTotalNumOfCoin");
+        NativeFieldInfoPtr_theTotalNumOfPlant = IL2CPP.GetIl2CppField(classPtr, "theTotalNumOfPlant");
+        NativeFieldInfoPtr_theWave = IL2CPP.GetIl2CppField(classPtr, "theWave");
+        NativeFieldInfoPtr_theMaxWave = IL2CPP.GetIl2CppField(classPtr, "theMaxWave");
+        NativeFieldInfoPtr_theSurvivalMaxRound = IL2CPP.GetIl2CppField(classPtr, "theSurvivalMaxRound");
+        NativeFieldInfoPtr_theCurrentSurvivalRound = IL2CPP.GetIl2CppField(classPtr, "theCurrentSurvivalRound");
+        NativeFieldInfoPtr_currentBulletNum = IL2CPP.GetIl2CppField(classPtr, "currentBulletNum");
+        NativeFieldInfoPtr_musicType = IL2CPP.GetIl2CppField(classPtr, "musicType");
+        NativeFieldInfoPtr_rowNum = IL2CPP.GetIl2CppField(classPtr, "rowNum");
+        NativeFieldInfoPtr_columnNum = IL2CPP.GetIl2CppField(classPtr, "columnNum");
+        NativeFieldInfoPtr_zombieTotalHealth = IL2CPP.GetIl2CppField(classPtr, "zombieTotalHealth");
+        NativeFieldInfoPtr_zombieCurrentHealth = IL2CPP.GetIl2CppField(classPtr, "zombieCurrentHealth");
+        NativeFieldInfoPtr_zombieHealthUpdater = IL2CPP.GetIl2CppField(classPtr, "zombieHealthUpdater");
+        NativeFieldInfoPtr_holdOnTime = IL2CPP.GetIl2CppField(classPtr, "holdOnTime");
+        NativeFieldInfoPtr_iceDoomFreezeTime = IL2CPP.GetIl2CppField(classPtr, "iceDoomFreezeTime");
+        NativeFieldInfoPtr_newZombieWaveCountDown = IL2CPP.GetIl2CppField(classPtr, "newZombieWaveCountDown");
+        NativeFieldInfoPtr_punishTime = IL2CPP.GetIl2CppField(classPtr, "punishTime");
+        NativeFieldInfoPtr_bigStarPassiveCountDown = IL2CPP.GetIl2CppField(classPtr, "bigStarPassiveCountDown");
+        NativeFieldInfoPtr_bigStarPassiveMaxTime = IL2CPP.GetIl2CppField(classPtr, "bigStarPassiveMaxTime");
+        NativeFieldInfoPtr_bigStarActiveCountDown = IL2CPP.GetIl2CppField(classPtr, "bigStarActiveCountDown");
+        NativeFieldInfoPtr_bigStarActiveMaxTime = IL2CPP.GetIl2CppField(classPtr, "bigStarActiveMaxTime");
+        NativeFieldInfoPtr_ultimateStarCountDown = IL2CPP.GetIl2CppField(classPtr, "ultimateStarCountDown");
+        NativeFieldInfoPtr_ultimateStarMaxTime = IL2CPP.GetIl2CppField(classPtr, "ultimateStarMaxTime");
+        NativeFieldInfoPtr_isEveStart = IL2CPP.GetIl2CppField(classPtr, "isEveStart");
+        NativeFieldInfoPtr_isEveStarted = IL2CPP.GetIl2CppField(classPtr, "isEveStarted");
+        NativeFieldInfoPtr_disAllowSetZombie = IL2CPP.GetIl2CppField(classPtr, "disAllowSetZombie");
+        NativeFieldInfoPtr_isAutoEve = IL2CPP.GetIl2CppField(classPtr, "isAutoEve");
+        NativeFieldInfoPtr_isIZ = IL2CPP.GetIl2CppField(classPtr, "isIZ");
+        NativeFieldInfoPtr_droppedAwardOrOver = IL2CPP.GetIl2CppField(classPtr, "droppedAwardOrOver");
+        NativeFieldInfoPtr_freeCD = IL2CPP.GetIl2CppField(classPtr, "freeCD");
+        NativeFieldInfoPtr_allowSummonZombie = IL2CPP.GetIl2CppField(classPtr, "allowSummonZombie");
+        NativeFieldInfoPtr_zombieBulletCallBack = IL2CPP.GetIl2CppField(classPtr, "zombieBulletCallBack");
+        NativeFieldInfoPtr_plantBulletCallBack = IL2CPP.GetIl2CppField(classPtr, "plantBulletCallBack");
+        NativeFieldInfoPtr_plane = IL2CPP.GetIl2CppField(classPtr, "plane");
+        NativeFieldInfoPtr_planeRoof = IL2CPP.GetIl2CppField(classPtr, "planeRoof");
+        NativeFieldInfoPtr_boardTag = IL2CPP.GetIl2CppField(classPtr, "boardTag");
+        NativeFieldInfoPtr_time = IL2CPP.GetIl2CppField(classPtr, "time");
+        NativeFieldInfoPtr_theFallingSunCountDown = IL2CPP.GetIl2CppField(classPtr, "theFallingSunCountDown");
+        NativeFieldInfoPtr_nextZombieWaveCountDown = IL2CPP.GetIl2CppField(classPtr, "nextZombieWaveCountDown");
+        NativeFieldInfoPtr_hugeWaveCountDown = IL2CPP.GetIl2CppField(classPtr, "hugeWaveCountDown");
+        NativeFieldInfoPtr_isHugeWave = IL2CPP.GetIl2CppField(classPtr, "isHugeWave");
+        NativeFieldInfoPtr_eveCountDown = IL2CPP.GetIl2CppField(classPtr, "eveCountDown");
+        NativeFieldInfoPtr_eveCurrentTime = IL2CPP.GetIl2CppField(classPtr, "eveCurrentTime");
+        // No metadata token is known for Board, so each method is found by the name and signature
+        // that its handle name carries.
+        NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Awake", "System.Void");
+        NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Start", "System.Void");
+        NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Update", "System.Void");
+        NativeMethodInfoPtr_GetPlane_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetPlane", "System.Void");
+        NativeMethodInfoPtr_SetLayerMask_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetLayerMask", "System.Void");
+        NativeMethodInfoPtr_SetBoundaries_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetBoundaries", "System.Void");
+        NativeMethodInfoPtr_SetUniqueLevel_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetUniqueLevel", "System.Void");
+        NativeMethodInfoPtr_NormalSceneSettings_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "NormalSceneSettings", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_InitIZSettings_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InitIZSettings", "System.Void");
+        NativeMethodInfoPtr_InitBoxInfo_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InitBoxInfo", "System.Void");
+        NativeMethodInfoPtr_WaterYUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WaterYUpdate", "System.Void");
+        NativeMethodInfoPtr_SetDeviation_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetDeviation", "System.Void");
+        NativeMethodInfoPtr_CreateTutor_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateTutor", "System.Void");
+        NativeMethodInfoPtr_EveUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EveUpdate", "System.Void");
+        NativeMethodInfoPtr_SetRandomZombies_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetRandomZombies", "System.Void");
+        NativeMethodInfoPtr_SetEvePlants_Public_GameObject_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetEvePlants", "UnityEngine.GameObject", "System.Int32", "System.Int32", "System.Boolean");
+        NativeMethodInfoPtr_LevelUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LevelUpdate", "System.Void");
+        NativeMethodInfoPtr_IceRoadUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IceRoadUpdate", "System.Void");
+        NativeMethodInfoPtr_UpdateZombieHealth_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UpdateZombieHealth", "System.Void");
+        NativeMethodInfoPtr_SunUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SunUpdate", "System.Void");
+        NativeMethodInfoPtr_SeedRainUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SeedRainUpdate", "System.Void");
+        NativeMethodInfoPtr_GetSeedInPool_Private_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetSeedInPool", "System.Int32");
+        NativeMethodInfoPtr_InitSeedPool_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InitSeedPool", "System.Void");
+        NativeMethodInfoPtr_NewZombieUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "NewZombieUpdate", "System.Void");
+        NativeMethodInfoPtr_SurvivalPunish_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SurvivalPunish", "System.Void");
+        NativeMethodInfoPtr_SetHealthInTravel_Private_Void_Zombie_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetHealthInTravel", "System.Void", "Zombie");
+        NativeMethodInfoPtr_SetTowerDefanceZombieHealth_Private_Void_Zombie_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetTowerDefanceZombieHealth", "System.Void", "Zombie");
+        NativeMethodInfoPtr_CheckZombieNum_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CheckZombieNum", "System.Collections.IEnumerator");
+        NativeMethodInfoPtr_GetRandomLandRow_Private_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetRandomLandRow", "System.Int32");
+        NativeMethodInfoPtr_GetRandomWaterRow_Private_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetRandomWaterRow", "System.Int32");
+        NativeMethodInfoPtr_PickUniqueRandomNumbers_Private_Il2CppStructArray_1_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PickUniqueRandomNumbers", "System.Int32[]", "System.Int32", "System.Int32", "System.Int32");
+        NativeMethodInfoPtr_SetDoom_Public_Void_Int32_Int32_Boolean_Vector2_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetDoom", "System.Void", "System.Int32", "System.Int32", "System.Boolean", "UnityEngine.Vector2");
+        NativeMethodInfoPtr_CreateExplode_Public_Void_Vector2_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateExplode", "System.Void", "UnityEngine.Vector2", "System.Int32");
+        NativeMethodInfoPtr_CreateFreeze_Public_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateFreeze", "System.Void", "UnityEngine.Vector2");
+        NativeMethodInfoPtr_CreateFireLine_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateFireLine", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_FireSnowPea_Public_Void_Bullet_Plant_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FireSnowPea", "System.Void", "Bullet", "Plant");
+        NativeMethodInfoPtr_YellowFirePea_Public_Boolean_Bullet_Plant_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "YellowFirePea", "System.Boolean", "Bullet", "Plant", "System.Boolean");
+        NativeMethodInfoPtr_OrangeFirePea_Public_Void_Bullet_Plant_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OrangeFirePea", "System.Void", "Bullet", "Plant");
+        NativeMethodInfoPtr_RedFirePea_Public_Boolean_Bullet_Plant_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RedFirePea", "System.Boolean", "Bullet", "Plant");
+        NativeMethodInfoPtr_FirePuffPea_Public_Void_Bullet_Plant_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FirePuffPea", "System.Void", "Bullet", "Plant");
+        NativeMethodInfoPtr_FireCherry_Public_Boolean_Bullet_Plant_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FireCherry", "System.Boolean", "Bullet", "Plant");
+        NativeMethodInfoPtr_KillSprite_Private_Void_Bullet_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "KillSprite", "System.Void", "Bullet");
+        NativeMethodInfoPtr_EnterNextRound_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EnterNextRound", "System.Void");
+        NativeMethodInfoPtr_Travel_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Travel", "System.Void");
+        NativeMethodInfoPtr_ShowChoice_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ShowChoice", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_ChoiceOver_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ChoiceOver", "System.Void");
+        NativeMethodInfoPtr_DarkQuit_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DarkQuit", "System.Void");
+        NativeMethodInfoPtr_DelayNextRound_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DelayNextRound", "System.Void");
+        NativeMethodInfoPtr_StartNextRound_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "StartNextRound", "System.Void");
+        NativeMethodInfoPtr_ClearTheBoard_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClearTheBoard", "System.Void");
+        NativeMethodInfoPtr_SetSuperTorch_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetSuperTorch", "System.Void");
+        NativeMethodInfoPtr_SetSuperKelp_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetSuperKelp", "System.Void");
+        NativeMethodInfoPtr_TempAddLightLevel_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TempAddLightLevel", "System.Void", "System.Single");
+        NativeMethodInfoPtr_DecreaseLightLevel_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DecreaseLightLevel", "System.Void");
+        NativeMethodInfoPtr_TravelSettings_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TravelSettings", "System.Void");
+        NativeMethodInfoPtr_SetMaxLightLevel_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetMaxLightLevel", "System.Void");
+        NativeMethodInfoPtr_MeteoriteUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MeteoriteUpdate", "System.Void");
+        NativeMethodInfoPtr_PassiveCreateMeteorite_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PassiveCreateMeteorite", "System.Void");
+        NativeMethodInfoPtr_ActiveCreateMeteorite_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ActiveCreateMeteorite", "System.Void");
+        NativeMethodInfoPtr_CreatePassiveMateorite_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreatePassiveMateorite", "System.Void");
+        NativeMethodInfoPtr_CreateActiveMateorite_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateActiveMateorite", "System.Void");
+        NativeMethodInfoPtr_PassiveUltimateMeteorite_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PassiveUltimateMeteorite", "System.Void");
+        NativeMethodInfoPtr_CreateUltimateMateorite_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateUltimateMateorite", "System.Void");
+        NativeMethodInfoPtr_SetPrePlants_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetPrePlants", "System.Void");
+        NativeMethodInfoPtr_PlantsInBox_Public_Il2CppReferenceArray_1_BoxPlants_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PlantsInBox", "BoxPlants[]", "System.Int32", "System.Int32");
+        NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnDestroy", "System.Void");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+    }
+
+    public unsafe Board() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Board>.NativeClassPtr)) {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
+    /// Wraps an existing native board without running the native constructor.
+    /// </summary>
+    public Board(nint pointer) : base(pointer) {
+    }
 }
