@@ -131,7 +131,7 @@ public partial class Board : MonoBehaviour {
     private static readonly nint NativeMethodInfoPtr_GetRandomLandRow_Private_Int32_0;
     private static readonly nint NativeMethodInfoPtr_GetRandomWaterRow_Private_Int32_0;
     /// <summary>
-    /// Returns an Il2CppStructArray of Int32 from four Int32 arguments. The array lives in native
+    /// Returns an Il2CppStructArray of Int32 from three Int32 arguments. The array lives in native
     /// memory and is reached through the wrapper, not copied into a managed int array.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_PickUniqueRandomNumbers_Private_Il2CppStructArray_1_Int32_Int32_Int32_Int32_0;
