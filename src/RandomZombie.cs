@@ -37,13 +37,13 @@ namespace Il2Cpp
             // before anything reaches native code.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* @params = stackalloc IntPtr[0];
-            IntPtr @returnValue;
+            IntPtr exc;
             // The method is looked up in the object's own virtual slot, so an override in a native
             // subclass runs instead of RandomZombie's version.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstArmorFall_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out @returnValue);
-            // A native exception comes back through returnValue rather than unwinding. This turns
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstArmorFall_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out exc);
+            // A native exception comes back through exc rather than unwinding. This turns
             // it into a managed throw at the call site.
-            Il2CppException.RaiseExceptionIfNecessary(@returnValue);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29275, XrefRangeEnd = 29282, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -51,11 +51,11 @@ namespace Il2Cpp
         public virtual unsafe void RandomEvent(Zombie zombie)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr @returnValue;
+            IntPtr exc;
             IntPtr* @params = stackalloc IntPtr[1];
             *@params = IL2CPP.Il2CppObjectBaseToPtr(zombie);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RandomEvent_Protected_Virtual_New_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out @returnValue);
-            Il2CppException.RaiseExceptionIfNecessary(@returnValue);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RandomEvent_Protected_Virtual_New_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29282, XrefRangeEnd = 29296, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -64,9 +64,9 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* @params = stackalloc IntPtr[0];
-            IntPtr @returnValue;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out @returnValue);
-            Il2CppException.RaiseExceptionIfNecessary(@returnValue);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -78,9 +78,9 @@ namespace Il2Cpp
         public unsafe RandomZombie() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RandomZombie>.NativeClassPtr))
         {
             IntPtr* @params = stackalloc IntPtr[0];
-            IntPtr @returnValue;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out @returnValue);
-            Il2CppException.RaiseExceptionIfNecessary(@returnValue);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

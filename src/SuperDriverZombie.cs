@@ -38,11 +38,11 @@ namespace Il2Cpp
             // The native invoke always takes an argument array, even an empty one for a method
             // with no parameters.
             IntPtr* @params = stackalloc IntPtr[0];
-            IntPtr @returnValue;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DriverPositionUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out @returnValue);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DriverPositionUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out exc);
             // Rethrows any exception raised by the native method, so failures show up here rather
             // than later.
-            Il2CppException.RaiseExceptionIfNecessary(@returnValue);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29400, XrefRangeEnd = 29494, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -51,11 +51,11 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* @params = stackalloc IntPtr[0];
-            IntPtr @returnValue;
+            IntPtr exc;
             // Dispatched through the object's virtual slot, so the most derived native override
             // handles the caltrop kill.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out @returnValue);
-            Il2CppException.RaiseExceptionIfNecessary(@returnValue);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -63,9 +63,9 @@ namespace Il2Cpp
         public unsafe SuperDriverZombie() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SuperDriverZombie>.NativeClassPtr))
         {
             IntPtr* @params = stackalloc IntPtr[0];
-            IntPtr @returnValue;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out @returnValue);
-            Il2CppException.RaiseExceptionIfNecessary(@returnValue);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public SuperDriverZombie(IntPtr pointer) : base(pointer)

@@ -31,12 +31,12 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* @params = stackalloc IntPtr[0];
-            IntPtr @returnValue;
+            IntPtr exc;
             // The lookup uses the live object's virtual slot, so an override in a native subclass
             // runs in place of this class's version.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out @returnValue);
-            // Native exceptions return through returnValue and are rethrown here as managed ones.
-            Il2CppException.RaiseExceptionIfNecessary(@returnValue);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out exc);
+            // Native exceptions return through exc and are rethrown here as managed ones.
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -44,9 +44,9 @@ namespace Il2Cpp
         public unsafe TallIceNutZ() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TallIceNutZ>.NativeClassPtr))
         {
             IntPtr* @params = stackalloc IntPtr[0];
-            IntPtr @returnValue;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out @returnValue);
-            Il2CppException.RaiseExceptionIfNecessary(@returnValue);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

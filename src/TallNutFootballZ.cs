@@ -33,9 +33,9 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* @params = stackalloc IntPtr[0];
-            IntPtr @returnValue;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out @returnValue);
-            Il2CppException.RaiseExceptionIfNecessary(@returnValue);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -47,9 +47,9 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* @params = stackalloc IntPtr[0];
-            IntPtr @returnValue;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out @returnValue);
-            Il2CppException.RaiseExceptionIfNecessary(@returnValue);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29538, XrefRangeEnd = 29554, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -58,17 +58,17 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* @params = stackalloc IntPtr[0];
-            IntPtr @returnValue;
+            IntPtr exc;
             // The returned pointer is the native GameObject itself, or zero when the native method
             // returns null.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DropArmor_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out @returnValue);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DropArmor_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out exc);
             // The exception check comes before the result is read, so a failed call never produces
             // a wrapper.
-            Il2CppException.RaiseExceptionIfNecessary(@returnValue);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             GameObject result;
             // Zero has to be caught here. A null native result must become a null reference, not a
             // wrapper around an empty pointer.
-            if (num != (IntPtr)0)
+            if (num != IntPtr.Zero)
             {
                 // Wraps the native pointer as a managed GameObject through the interop object
                 // pool.
@@ -88,11 +88,11 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* @params = stackalloc IntPtr[1];
             *@params = IL2CPP.Il2CppObjectBaseToPtr(arm);
-            IntPtr @returnValue;
+            IntPtr exc;
             // Virtual dispatch on the live object, so a native subclass's sprite change takes
             // precedence.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out @returnValue);
-            Il2CppException.RaiseExceptionIfNecessary(@returnValue);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -100,9 +100,9 @@ namespace Il2Cpp
         public unsafe TallNutFootballZ() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TallNutFootballZ>.NativeClassPtr))
         {
             IntPtr* @params = stackalloc IntPtr[0];
-            IntPtr @returnValue;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out @returnValue);
-            Il2CppException.RaiseExceptionIfNecessary(@returnValue);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)@params, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
