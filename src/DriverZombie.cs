@@ -48,15 +48,15 @@ namespace Il2Cpp
 			// Fails on the managed side before the native call if this wrapper no longer has a
 			// native object.
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value;
+			IntPtr exc;
 			IntPtr* intPtr = (IntPtr*)(void*)null;
 			// Looking the method up through the object's virtual table runs the most derived
 			// native override, not just DriverZombie's own version. The native return value is
 			// ignored because the method is void.
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverZombie.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverZombie.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			// A native exception comes back through the out parameter and is rethrown here as a
 			// managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(0)]
@@ -64,10 +64,10 @@ namespace Il2Cpp
 		public unsafe override void Update()
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value;
+			IntPtr exc;
 			IntPtr* intPtr = (IntPtr*)(void*)null;
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverZombie.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverZombie.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(0)]
@@ -75,10 +75,10 @@ namespace Il2Cpp
 		public unsafe virtual void DriverPositionUpdate()
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value;
+			IntPtr exc;
 			IntPtr* intPtr = (IntPtr*)(void*)null;
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverZombie.NativeMethodInfoPtr_DriverPositionUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverZombie.NativeMethodInfoPtr_DriverPositionUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(0)]
@@ -86,12 +86,12 @@ namespace Il2Cpp
 		public unsafe void CreateIceRoad()
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value;
+			IntPtr exc;
 			IntPtr* intPtr = (IntPtr*)(void*)null;
 			// This is a private, non-virtual native method, so it is invoked directly by its
 			// method pointer with no virtual lookup.
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(DriverZombie.NativeMethodInfoPtr_CreateIceRoad_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(DriverZombie.NativeMethodInfoPtr_CreateIceRoad_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(0)]
@@ -99,21 +99,21 @@ namespace Il2Cpp
 		public unsafe virtual void KillByCaltrop()
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value;
+			IntPtr exc;
 			IntPtr* intPtr = (IntPtr*)(void*)null;
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverZombie.NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverZombie.NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(0)]
 		public unsafe void DieAndExplode()
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value;
+			IntPtr exc;
 			IntPtr* intPtr = (IntPtr*)(void*)null;
 			// This is also invoked directly, so a native subclass cannot redirect it.
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(DriverZombie.NativeMethodInfoPtr_DieAndExplode_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(DriverZombie.NativeMethodInfoPtr_DieAndExplode_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(0)]
@@ -121,13 +121,13 @@ namespace Il2Cpp
 		public unsafe override void OnTriggerStay2D(Collider2D collision)
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value;
+			IntPtr exc;
 			// The one-slot argument array holds the collider pointer. A null collision is passed
 			// on as a null native pointer rather than being rejected here.
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(collision);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverZombie.NativeMethodInfoPtr_OnTriggerStay2D_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverZombie.NativeMethodInfoPtr_OnTriggerStay2D_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		/// <summary>
@@ -138,10 +138,10 @@ namespace Il2Cpp
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 28781, XrefRangeEnd = 28782, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe DriverZombie() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DriverZombie>.NativeClassPtr))
 		{
-			IntPtr value;
+			IntPtr exc;
 			IntPtr* intPtr = (IntPtr*)(void*)null;
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(DriverZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(DriverZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		/// <summary>

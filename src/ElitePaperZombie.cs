@@ -35,10 +35,10 @@ namespace Il2Cpp
 		public unsafe override void Start()
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value;
+			IntPtr exc;
 			IntPtr* intPtr = (IntPtr*)(void*)null;
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ElitePaperZombie.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ElitePaperZombie.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(0)]
@@ -46,12 +46,12 @@ namespace Il2Cpp
 		public unsafe override void ChangeArmSpirte(GameObject arm)
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value;
+			IntPtr exc;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(arm);
 			// The virtual lookup makes the most derived native override run.
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ElitePaperZombie.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ElitePaperZombie.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(0)]
@@ -61,20 +61,20 @@ namespace Il2Cpp
 			// Fails on the managed side before calling into native code if this wrapper has lost
 			// its native object.
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value;
+			IntPtr exc;
 			IntPtr* intPtr = (IntPtr*)(void*)null;
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ElitePaperZombie.NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ElitePaperZombie.NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe ElitePaperZombie() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ElitePaperZombie>.NativeClassPtr))
 		{
-			IntPtr value;
+			IntPtr exc;
 			IntPtr* intPtr = (IntPtr*)(void*)null;
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ElitePaperZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ElitePaperZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
 		/// <summary>
