@@ -69,7 +69,7 @@ public class InGameBtn : MonoBehaviour
             Sprite result;
             // A zero slot means the native field is empty, and the getter returns null. Otherwise
             // the object pool hands back a wrapper for that same native object.
-            if (intPtr2 != (IntPtr)0)
+            if (intPtr2 != IntPtr.Zero)
             {
                 result = Il2CppObjectPool.Get<Sprite>(intPtr2);
             }
@@ -81,11 +81,11 @@ public class InGameBtn : MonoBehaviour
         }
         set
         {
-            IntPtr nativeFieldValue = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are stored through the GC write barrier so the native collector
             // sees the new reference. A plain pointer write would skip the barrier. A null value
             // stores zero and clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(nativeFieldValue, nativeFieldValue + (int)IL2CPP.il2cpp_field_get_offset(InGameBtn.NativeFieldInfoPtr_highLightSprite), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(InGameBtn.NativeFieldInfoPtr_highLightSprite), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -110,7 +110,7 @@ public class InGameBtn : MonoBehaviour
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InGameBtn.NativeFieldInfoPtr_thisMenu);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             GameObject result;
-            if (intPtr2 != (IntPtr)0)
+            if (intPtr2 != IntPtr.Zero)
             {
                 result = Il2CppObjectPool.Get<GameObject>(intPtr2);
             }
@@ -122,8 +122,8 @@ public class InGameBtn : MonoBehaviour
         }
         set
         {
-            IntPtr nativeFieldValue = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(nativeFieldValue, nativeFieldValue + (int)IL2CPP.il2cpp_field_get_offset(InGameBtn.NativeFieldInfoPtr_thisMenu), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(InGameBtn.NativeFieldInfoPtr_thisMenu), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -148,7 +148,7 @@ public class InGameBtn : MonoBehaviour
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InGameBtn.NativeFieldInfoPtr_originSprite);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             Sprite result;
-            if (intPtr2 != (IntPtr)0)
+            if (intPtr2 != IntPtr.Zero)
             {
                 result = Il2CppObjectPool.Get<Sprite>(intPtr2);
             }
@@ -160,8 +160,8 @@ public class InGameBtn : MonoBehaviour
         }
         set
         {
-            IntPtr nativeFieldValue = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(nativeFieldValue, nativeFieldValue + (int)IL2CPP.il2cpp_field_get_offset(InGameBtn.NativeFieldInfoPtr_originSprite), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(InGameBtn.NativeFieldInfoPtr_originSprite), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -172,7 +172,7 @@ public class InGameBtn : MonoBehaviour
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InGameBtn.NativeFieldInfoPtr_image);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             Image result;
-            if (intPtr2 != (IntPtr)0)
+            if (intPtr2 != IntPtr.Zero)
             {
                 result = Il2CppObjectPool.Get<Image>(intPtr2);
             }
@@ -184,8 +184,8 @@ public class InGameBtn : MonoBehaviour
         }
         set
         {
-            IntPtr nativeFieldValue = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(nativeFieldValue, nativeFieldValue + (int)IL2CPP.il2cpp_field_get_offset(InGameBtn.NativeFieldInfoPtr_image), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(InGameBtn.NativeFieldInfoPtr_image), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -196,7 +196,7 @@ public class InGameBtn : MonoBehaviour
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InGameBtn.NativeFieldInfoPtr_rectTransform);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             RectTransform result;
-            if (intPtr2 != (IntPtr)0)
+            if (intPtr2 != IntPtr.Zero)
             {
                 result = Il2CppObjectPool.Get<RectTransform>(intPtr2);
             }
@@ -208,8 +208,8 @@ public class InGameBtn : MonoBehaviour
         }
         set
         {
-            IntPtr nativeFieldValue = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(nativeFieldValue, nativeFieldValue + (int)IL2CPP.il2cpp_field_get_offset(InGameBtn.NativeFieldInfoPtr_rectTransform), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(InGameBtn.NativeFieldInfoPtr_rectTransform), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
