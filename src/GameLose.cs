@@ -20,11 +20,11 @@ public class GameLose : MonoBehaviour
   public unsafe void OnTriggerEnter2D(Collider2D collision)
   {
     // Only the instance pointer must be non-null; the collider is passed as its raw pointer.
-    var intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     // One slot, matching the native method's single parameter.
-    var num = stackalloc nint[1];
-    *num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) collision);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, intPtr2, (void**)num, out var exc);
+    var args = stackalloc nint[1];
+    *args = IL2CPP.Il2CppObjectBaseToPtr(collision);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, ptr, (void**)args, out var exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -34,7 +34,7 @@ public class GameLose : MonoBehaviour
   {
     // The chained constructor allocates the native object, and this line then runs its
     // parameterless native constructor on it.
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out var exc);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 

@@ -27,12 +27,12 @@ public class IceRoad : MonoBehaviour
     {
       // Reads the int in place at the object's address plus the field offset, so every read sees
       // the current native value.
-      var num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theIceRoadRow);
+      var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theIceRoadRow);
       return *(int*) num;
     }
     set
     {
-      *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theIceRoadRow)) = value;
+      *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theIceRoadRow)) = value;
     }
   }
 
@@ -40,22 +40,22 @@ public class IceRoad : MonoBehaviour
   {
     get
     {
-      var num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iceCap);
+      var num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iceCap);
       var num2 = *(nint*) num1;
       GameObject gameObject;
       // A zero reference comes back as null rather than as a wrapper around address zero.
       if (num2 != 0)
         gameObject = Il2CppObjectPool.Get<GameObject>(num2);
       else
-        gameObject = (GameObject) null;
+        gameObject = null;
       return gameObject;
     }
     set
     {
-      var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Stores through the GC write barrier so the collector registers the new reference held by
       // this object.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iceCap), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iceCap), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -67,7 +67,7 @@ public class IceRoad : MonoBehaviour
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 17510, XrefRangeEnd = 17515, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe void Awake()
   {
-    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     var exc = nint.Zero;
     // The method takes no parameters, so the argument array is null.
     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, ptr, (void**) null, out exc);
@@ -79,7 +79,7 @@ public class IceRoad : MonoBehaviour
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 17515, XrefRangeEnd = 17521, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe void FixedUpdate()
   {
-    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     var exc = nint.Zero;
     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, ptr, (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -90,7 +90,7 @@ public class IceRoad : MonoBehaviour
   public unsafe IceRoad() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IceRoad>.NativeClassPtr))
   {
     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out var exc);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
