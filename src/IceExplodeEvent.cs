@@ -35,7 +35,7 @@ namespace Il2Cpp
             IntPtr intPtr;
             // A native exception comes back through intPtr instead of being thrown. The next line
             // rethrows it as a managed exception.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IceExplodeEvent.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IceExplodeEvent.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -48,7 +48,7 @@ namespace Il2Cpp
         public unsafe IceExplodeEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IceExplodeEvent>.NativeClassPtr))
         {
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IceExplodeEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IceExplodeEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

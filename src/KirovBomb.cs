@@ -42,7 +42,7 @@ namespace Il2Cpp
             // Throws if this wrapper has no native object, before anything is invoked.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(KirovBomb.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(KirovBomb.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -54,7 +54,7 @@ namespace Il2Cpp
             IntPtr intPtr;
             // Runs the native Explode on this object. Any native exception is rethrown as managed
             // on the next line.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(KirovBomb.NativeMethodInfoPtr_Explode_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(KirovBomb.NativeMethodInfoPtr_Explode_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -67,7 +67,7 @@ namespace Il2Cpp
         public unsafe KirovBomb() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KirovBomb>.NativeClassPtr))
         {
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(KirovBomb.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(KirovBomb.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
