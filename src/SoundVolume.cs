@@ -72,10 +72,10 @@ public class SoundVolume : UnityEngine.MonoBehaviour
 	public unsafe void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr obj = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// A native exception from the call is rethrown here as a managed one.
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -83,9 +83,9 @@ public class SoundVolume : UnityEngine.MonoBehaviour
 	public unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr obj = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(20)]
@@ -94,8 +94,8 @@ public class SoundVolume : UnityEngine.MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SoundVolume>.NativeClassPtr))
 	{
 		// The native object is allocated first, then its own constructor runs on it.
-		IntPtr obj = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }
